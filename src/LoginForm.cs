@@ -65,5 +65,32 @@ namespace AlphaForce {
         private Guna2ControlBox minimizeBox;
         private System.Windows.Forms.Timer animationTimer;
         private Guna2ProgressBar progressBar;
+
+        public LoginForm() {
+            InitializeComponent();
+        }
+
+        [STAThread]
+        static void Main() {
+            Application.Run(new LoginForm());
+        }
+
+        private void InitializeComponent() {
+            components = new Container();
+            borderlessForm = new Guna2BorderlessForm(components) { ContainerControl = this };
+            dragControl = new Guna2DragControl(components) { TargetControl = this };
+            animateWindow = new Guna2AnimateWindow(components) { TargetForm = this };
+            titleLabel = new Label { Bounds = new Rectangle(20, 10, 190, 30), Text = "Login" };
+            minimizeBox = new Guna2ControlBox { Bounds = new Rectangle(215, 10, 30, 30), Text = "_" };
+            closeBox = new Guna2ControlBox { Bounds = new Rectangle(250, 10, 30, 30), Text = "X" };
+            userTextBox = new Guna2TextBox { Bounds = new Rectangle(20, 50, 260, 30) };
+            passwordTextBox = new Guna2TextBox { Bounds = new Rectangle(20, 90, 260, 30), PasswordChar = '*' };
+            licenseTextBox = new Guna2TextBox { Bounds = new Rectangle(20, 130, 260, 30) };
+            loginButton = new Guna2Button { Bounds = new Rectangle(20, 170, 125, 35), Text = "Login" };
+            registerButton = new Guna2Button { Bounds = new Rectangle(155, 170, 125, 35), Text = "Register" };
+            progressBar = new Guna2ProgressBar { Bounds = new Rectangle(20, 215, 260, 10) };
+            ClientSize = new Size(300, 240);
+            Controls.AddRange(new Control[] { titleLabel, minimizeBox, closeBox, userTextBox, passwordTextBox, licenseTextBox, loginButton, registerButton, progressBar });
+        }
     }
 }
